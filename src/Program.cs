@@ -38,16 +38,16 @@ namespace SoftLicenses
       if (Environment.GetCommandLineArgs().Length > 1)
       {
         ArrOpenConn = Environment.GetCommandLineArgs();
-        string Param = ArrOpenConn[1].ToString();
+        string Param = ArrOpenConn[1];
         // The second argument must hold at least three '~'-separated fields (config path ~ status
         // file ~ year code); fewer throws IndexOutOfRangeException and any extra fields are
         // ignored.
         ArrParameterValues = Param.Split('~');
         // Replaces the default config path, so the launcher always decides which settings file is
         // used.
-        strConfigFile = ArrParameterValues[0].ToString();
-        strStatusActivationFile = ArrParameterValues[1].ToString();
-        strFinYr = ArrParameterValues[2].ToString();
+        strConfigFile = ArrParameterValues[0];
+        strStatusActivationFile = ArrParameterValues[1];
+        strFinYr = ArrParameterValues[2];
         Application.Run(new frmSoftLicenses());
 
       }
